@@ -11,6 +11,7 @@ namespace ZenvoTia
         public System.Windows.Forms.ProgressBar progressLoad;
         private System.Windows.Forms.ComboBox langSelect;
         private MaterialSkin.Controls.MaterialFlatButton btnOptions;
+        private MaterialSkin.Controls.MaterialFlatButton gotoSite;
         public System.Windows.Forms.Label logBox;
         public System.Windows.Forms.GroupBox serverNews;
         private System.Windows.Forms.GroupBox x1000Status;
@@ -78,6 +79,7 @@ namespace ZenvoTia
             this.progressLoad = new System.Windows.Forms.ProgressBar();
             this.langSelect = new System.Windows.Forms.ComboBox();
             this.btnOptions = new MaterialSkin.Controls.MaterialFlatButton();
+            this.gotoSite = new MaterialSkin.Controls.MaterialFlatButton();
             this.logBox = new System.Windows.Forms.Label();
             this.serverNews = new System.Windows.Forms.GroupBox();
             this.news5 = new System.Windows.Forms.LinkLabel();
@@ -196,6 +198,22 @@ namespace ZenvoTia
             this.btnOptions.Text = "Options";
             this.btnOptions.UseVisualStyleBackColor = true;
             this.btnOptions.Click += new System.EventHandler(this.btnOptions_Click);
+            // 
+            // gotoSite
+            // 
+            this.gotoSite.AutoSize = true;
+            this.gotoSite.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.gotoSite.Depth = 0;
+            this.gotoSite.Location = new System.Drawing.Point(280, 26);
+            this.gotoSite.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
+            this.gotoSite.MouseState = MaterialSkin.MouseState.HOVER;
+            this.gotoSite.Name = "gotoSite";
+            this.gotoSite.Primary = false;
+            this.gotoSite.Size = new System.Drawing.Size(50, 36);
+            this.gotoSite.TabIndex = 20;
+            this.gotoSite.Text = "Site";
+            this.gotoSite.UseVisualStyleBackColor = true;
+            this.gotoSite.Click += new System.EventHandler(this.gotoSite_Click);
             // 
             // logBox
             // 
@@ -597,6 +615,7 @@ namespace ZenvoTia
             this.Controls.Add(this.serverNews);
             this.Controls.Add(this.logBox);
             this.Controls.Add(this.btnOptions);
+            this.Controls.Add(this.gotoSite);
             this.Controls.Add(this.langSelect);
             this.Controls.Add(this.progressLoad);
             this.Controls.Add(this.btnUpdate);
