@@ -142,42 +142,45 @@ namespace ZenvoTia
                 try
                 {
                     string XMLresult = wClient.DownloadString("http://api.fenvenor.example/api/muonline/news?lang=" + lang);
-                    using (XmlReader reader = XmlReader.Create(new StringReader(XMLresult)))
+                    Global.form.Invoke((MethodInvoker)delegate
                     {
-                        int i = 1;
-                        while (reader.Read())
+                        using (XmlReader reader = XmlReader.Create(new StringReader(XMLresult)))
                         {
-                            if (reader.Name == "item")
+                            int i = 1;
+                            while (reader.Read())
                             {
-                                if (i == 1)
+                                if (reader.Name == "item")
                                 {
-                                    Global.form.news1.Text = reader["date"] + ": " + reader["title"];
-                                    Global.form.news1.Links[0].LinkData = reader["link"];
+                                    if (i == 1)
+                                    {
+                                        Global.form.news1.Text = reader["date"] + ": " + reader["title"];
+                                        Global.form.news1.Links[0].LinkData = reader["link"];
+                                    }
+                                    else if (i == 2)
+                                    {
+                                        news2.Text = reader["date"] + ": " + reader["title"];
+                                        news2.Links[0].LinkData = reader["link"];
+                                    }
+                                    else if (i == 3)
+                                    {
+                                        news3.Text = reader["date"] + ": " + reader["title"];
+                                        news3.Links[0].LinkData = reader["link"];
+                                    }
+                                    else if (i == 4)
+                                    {
+                                        news4.Text = reader["date"] + ": " + reader["title"];
+                                        news4.Links[0].LinkData = reader["link"];
+                                    }
+                                    else if (i == 5)
+                                    {
+                                        news5.Text = reader["date"] + ": " + reader["title"];
+                                        news5.Links[0].LinkData = reader["link"];
+                                    }
+                                    i++;
                                 }
-                                else if (i == 2)
-                                {
-                                    news2.Text = reader["date"] + ": " + reader["title"];
-                                    news2.Links[0].LinkData = reader["link"];
-                                }
-                                else if (i == 3)
-                                {
-                                    news3.Text = reader["date"] + ": " + reader["title"];
-                                    news3.Links[0].LinkData = reader["link"];
-                                }
-                                else if (i == 4)
-                                {
-                                    news4.Text = reader["date"] + ": " + reader["title"];
-                                    news4.Links[0].LinkData = reader["link"];
-                                }
-                                else if (i == 5)
-                                {
-                                    news5.Text = reader["date"] + ": " + reader["title"];
-                                    news5.Links[0].LinkData = reader["link"];
-                                }
-                                i++;
                             }
                         }
-                    }
+                    });
                 }
                 catch(Exception ex)
                 {
