@@ -56,12 +56,8 @@ namespace FenveNorTests
             form?.Close();
             form = new FenveNor { WindowState = state };
             form.Show();
-            for (int settled = 0; settled < 3; )
-            {
-                Wait(() => form.logBox.Text == "");
-                Thread.Sleep(200);
-                settled = form.logBox.Text == "" ? settled + 1 : 0;
-            }
+            int settled = 0;
+            Wait(() => (settled = form.logBox.Text == "" ? settled + 1 : 0) >= 5);
             return form;
         }
 
