@@ -18,7 +18,7 @@ namespace FenveNorTests
     public class Launcher : IDisposable
     {
         public static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
-        public readonly string Root, Game;
+        private readonly string root;
         private readonly string home = Environment.CurrentDirectory;
         private readonly Process web;
         private FenveNor form;
@@ -26,14 +26,13 @@ namespace FenveNorTests
         public Launcher()
         {
             string temp = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Root = Directory.CreateDirectory(Path.Combine(temp, "root")).FullName;
-            Game = Directory.CreateDirectory(Path.Combine(temp, "game")).FullName;
-            Environment.CurrentDirectory = Game;
+            root = Directory.CreateDirectory(Path.Combine(temp, "root")).FullName;
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(temp, "game")).FullName;
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            web = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs, "web.py") + "\" \"" + Root + "\" " + port) { UseShellExecute = false });
+            web = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs, "web.py") + "\" \"" + root + "\" " + port) { UseShellExecute = false });
             Wait(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } });
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
             using (RegistryKey rg = Registry.CurrentUser.CreateSubKey("Software\\Webzen\\Mu\\Config"))
@@ -45,7 +44,7 @@ namespace FenveNorTests
         // a file that the stand-in serves for http://url
         public void Serve(string url, string text)
         {
-            string path = Path.Combine(Root, url);
+            string path = Path.Combine(root, url);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, text);
         }
@@ -81,7 +80,7 @@ namespace FenveNorTests
             form?.Close();
             web.Kill();
             Environment.CurrentDirectory = home;
-            Directory.Delete(Path.GetDirectoryName(Root), true);
+            Directory.Delete(Path.GetDirectoryName(root), true);
         }
     }
 }

@@ -19,6 +19,11 @@ namespace FenveNorTests
             }
         }
 
+        private static NotifyIcon notifyIcon(FenveNor form)
+        {
+            return (NotifyIcon)typeof(FenveNor).GetField("notifyIcon1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
         [Fact]
         public void StartLoadsTheWindowWithItsIcons()
         {
@@ -26,7 +31,7 @@ namespace FenveNorTests
             Assert.Same(form, Global.form);
             Assert.Equal("Eng", config("LangSelection"));
             Assert.Equal("en", config("FenvenorLang"));
-            Assert.NotNull(form.Icon);
+            Assert.NotNull(notifyIcon(form).Icon);
         }
 
         [Fact]
@@ -77,13 +82,13 @@ namespace FenveNorTests
         {
             // Xvfb has no window manager to minimize a shown window: the window starts minimized
             FenveNor form = Open(FormWindowState.Minimized);
-            var notifyIcon = (NotifyIcon)typeof(FenveNor).GetField("notifyIcon1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            NotifyIcon tray = notifyIcon(form);
             Assert.False(form.Visible);
-            Assert.True(notifyIcon.Visible);
-            notifyIcon.ContextMenuStrip.Items["openWindow"].PerformClick();
+            Assert.True(tray.Visible);
+            tray.ContextMenuStrip.Items["openWindow"].PerformClick();
             Assert.True(form.Visible);
             Assert.Equal(FormWindowState.Normal, form.WindowState);
-            Assert.False(notifyIcon.Visible);
+            Assert.False(tray.Visible);
         }
 
         [Fact]
