@@ -54,14 +54,12 @@ namespace MaterialSkin
 
     public class ColorScheme
     {
-        public readonly Color PrimaryColor, DarkPrimaryColor, LightPrimaryColor, AccentColor, TextColor;
+        public readonly Color PrimaryColor, DarkPrimaryColor, TextColor;
 
         public ColorScheme(Primary primary, Primary darkPrimary, Primary lightPrimary, Accent accent, TextShade textShade)
         {
             PrimaryColor = Color.FromArgb((int)primary);
             DarkPrimaryColor = Color.FromArgb((int)darkPrimary);
-            LightPrimaryColor = Color.FromArgb((int)lightPrimary);
-            AccentColor = Color.FromArgb((int)accent);
             TextColor = Color.FromArgb((int)textShade);
         }
     }
