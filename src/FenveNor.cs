@@ -284,7 +284,7 @@ namespace ZenvoTia
         private void news1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string linkURL = e.Link.LinkData as string;
-            if (linkURL != null)
+            if (linkURL != null && Uri.TryCreate(linkURL, UriKind.Absolute, out Uri uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
                 System.Diagnostics.Process.Start(linkURL);
         }
 

@@ -47,6 +47,17 @@ namespace FenveNorTests
         }
 
         [Fact]
+        public void NewsLinkOpensWebAddressesOnly()
+        {
+            Serve(news + "en", "<news><item date=\"01.12.2026\" title=\"Open\" link=\"main.exe\"/></news>");
+            System.IO.File.Copy(System.IO.Path.Combine(Stubs, "main.exe"), "main.exe");
+            FenveNor form = Open();
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.news1, new object[] { new LinkLabelLinkClickedEventArgs(form.news1.Links[0]) });
+            System.Threading.Thread.Sleep(500);
+            Assert.False(System.IO.File.Exists("main.log"));
+        }
+
+        [Fact]
         public void StatusShowsTheServerAndTheClockTicks()
         {
             Serve("api.fenvenor.example/api/muonline/status/1?lang=en", "<status><time now=\"12/13/2026 9:15:00 PM\"/>"
