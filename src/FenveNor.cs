@@ -134,7 +134,7 @@ namespace ZenvoTia
 
         public void getApiNews()
         {
-            Global.form.logBox.Text = "Get api info ...";
+            onFormThread(delegate { Global.form.logBox.Text = "Get api info ..."; });
             using (WebClient wClient = new WebClient())
             {
                 wClient.Encoding = System.Text.Encoding.UTF8;
@@ -142,7 +142,7 @@ namespace ZenvoTia
                 try
                 {
                     string XMLresult = wClient.DownloadString("http://api.fenvenor.example/api/muonline/news?lang=" + lang);
-                    Global.form.Invoke((MethodInvoker)delegate
+                    onFormThread(delegate
                     {
                         using (XmlReader reader = XmlReader.Create(new StringReader(XMLresult)))
                         {
@@ -187,53 +187,68 @@ namespace ZenvoTia
 
                 }
             }
-            Global.form.logBox.Text = "";
+            onFormThread(delegate { Global.form.logBox.Text = ""; });
         }
 
         public void checkUpdate()
         {
-            Global.form.progressLoad.Visible = true;
+            onFormThread(delegate { Global.form.progressLoad.Visible = true; });
             var updateDownload = new UpdateDownload();
-            if (File.Exists("./list.txt"))
+            try
             {
-                var localVersion = int.Parse(File.ReadAllLines("./list.txt").First().Substring(8));
-                logBox.Text = "Download checksum list file ....";
-
-                var updateList = updateDownload.readFromGitRaw("list.txt");
-                var remoteVersion = int.Parse(updateList.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None).First().Substring(8));
-
-                logBox.Text = "Local version is: " + localVersion + ", remote: " + remoteVersion;
-                if ((localVersion > 0) && (localVersion == remoteVersion))
+                if (File.Exists("./list.txt"))
                 {
-                    logBox.Text = "Client is up-to-date. Run game...";
-                    btnRun.Enabled = true;
-                    btnUpdate.Enabled = true;
-                    logBox.Text = "";
+                    var localVersion = int.Parse(File.ReadAllLines("./list.txt").First().Substring(8));
+                    onFormThread(delegate { logBox.Text = "Download checksum list file ...."; });
+
+                    var updateList = updateDownload.readFromGitRaw("list.txt");
+                    var remoteVersion = int.Parse(updateList.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None).First().Substring(8));
+
+                    onFormThread(delegate { logBox.Text = "Local version is: " + localVersion + ", remote: " + remoteVersion; });
+                    if ((localVersion > 0) && (localVersion == remoteVersion))
+                    {
+                        onFormThread(delegate
+                        {
+                            logBox.Text = "Client is up-to-date. Run game...";
+                            logBox.Text = "";
+                        });
+                    }
+                    else
+                    {
+                        runFullUpdate(updateList);
+
+                    }
+
+                    System.Diagnostics.Process.Start("main.exe");
+                    onFormThread(delegate { this.WindowState = FormWindowState.Minimized; });
                 }
                 else
                 {
+                    var updateList = updateDownload.readFromGitRaw("list.txt");
                     runFullUpdate(updateList);
-
                 }
-
-                System.Diagnostics.Process.Start("main.exe");
-                this.WindowState = FormWindowState.Minimized;
             }
-            else
+            catch (Exception ex)
             {
-                var updateList = updateDownload.readFromGitRaw("list.txt");
-                runFullUpdate(updateList);
+                onFormThread(delegate { logBox.Text = ex.Message; });
             }
+            onFormThread(delegate
+            {
+                btnRun.Enabled = true;
+                btnUpdate.Enabled = true;
+            });
         }
 
         private void runFullUpdate(string updateList)
         {
-            var files = updateList.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+            var files = updateList.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             UpdateDownload updateDownload = new UpdateDownload();
             var step = 0;
             var allFiles = files.Length;
+            Exception error = null;
             foreach (var file in files)
             {
+                step++;
                 try
                 {
                     if (!file.Contains(":") || file.StartsWith("version")) continue;
@@ -251,16 +266,15 @@ namespace ZenvoTia
                     }
                     else
                     {
-                        Global.form.logBox.Text = "Ok: " + fileName;
+                        onFormThread(delegate { Global.form.logBox.Text = "Ok: " + fileName; });
                     }
                     var percentComplete = (double)(step * 100) / allFiles;
 
-                    Global.form.progressLoad.Value = (int)percentComplete;
+                    onFormThread(delegate { Global.form.progressLoad.Value = (int)percentComplete; });
                 }
-                catch (Exception) { }
-
-                step++;
+                catch (Exception ex) { error = ex; }
             }
+            if (error != null) throw error; // a file failed: keep the old hashsum file
             File.WriteAllText("./list.txt", updateList); // save current hashsum file
         }
 
@@ -368,21 +382,33 @@ namespace ZenvoTia
 
         public void checkFull()
         {
-            btnRun.Enabled = false;
-            btnUpdate.Enabled = false;
+            onFormThread(delegate
+            {
+                btnRun.Enabled = false;
+                btnUpdate.Enabled = false;
+            });
             var updateDownload = new UpdateDownload();
 
+            try
+            {
+                onFormThread(delegate { Global.form.logBox.Text = "Reading hashsum file ..."; });
+                var updateList = updateDownload.readFromGitRaw("list.txt");
 
-            Global.form.logBox.Text = "Reading hashsum file ...";
-            var updateList = updateDownload.readFromGitRaw("list.txt");
+                onFormThread(delegate { Global.form.logBox.Text = "Checking hashsum local files ..."; });
+                runFullUpdate(updateList);
 
-            Global.form.logBox.Text = "Checking hashsum local files ...";
-            runFullUpdate(updateList);
+                onFormThread(delegate { logBox.Text = "Update done!"; });
+            }
+            catch (Exception ex)
+            {
+                onFormThread(delegate { logBox.Text = ex.Message; });
+            }
 
-            logBox.Text = "Update done!";
-
-            btnRun.Enabled = true;
-            btnUpdate.Enabled = true;
+            onFormThread(delegate
+            {
+                btnRun.Enabled = true;
+                btnUpdate.Enabled = true;
+            });
         }
 
         private void btnOptions_Click(object sender, EventArgs e)
@@ -405,7 +431,7 @@ namespace ZenvoTia
 
         public void apiStatusWorker()
         {
-            Global.form.logBox.Text = "Update status info ...";
+            onFormThread(delegate { Global.form.logBox.Text = "Update status info ..."; });
             using (WebClient wClient = new WebClient())
             {
                 wClient.Encoding = System.Text.Encoding.UTF8;
@@ -413,62 +439,74 @@ namespace ZenvoTia
                 try
                 {
                     string XMLresult = wClient.DownloadString("http://api.fenvenor.example/api/muonline/status/1?lang=en");
-                    using (XmlReader reader = XmlReader.Create(new StringReader(XMLresult)))
+                    onFormThread(delegate
                     {
-                        while (reader.Read())
+                        using (XmlReader reader = XmlReader.Create(new StringReader(XMLresult)))
                         {
-                            if (reader.Name == "time")
+                            while (reader.Read())
                             {
-                                // 9/21/2016 3:34:29 PM
-                                timeCounter = DateTime.Parse(reader["now"]);
-                            }
-                            if (reader.Name == "server" && int.Parse(reader["id"]) == 1)
-                            {
-                                var gameStatus = int.Parse(reader["game"]);
-                                x1000GS.Text = gameStatus == 1 ? "On" : "Off";
-                                if (gameStatus != 1)
+                                if (reader.Name == "time")
                                 {
-                                    x1000GS.BackColor = System.Drawing.Color.Red;
+                                    // 9/21/2016 3:34:29 PM
+                                    timeCounter = DateTime.Parse(reader["now"]);
                                 }
-                                else
+                                if (reader.Name == "server" && int.Parse(reader["id"]) == 1)
                                 {
-                                    x1000GS.BackColor = System.Drawing.Color.Transparent;
-                                }
+                                    var gameStatus = int.Parse(reader["game"]);
+                                    x1000GS.Text = gameStatus == 1 ? "On" : "Off";
+                                    if (gameStatus != 1)
+                                    {
+                                        x1000GS.BackColor = System.Drawing.Color.Red;
+                                    }
+                                    else
+                                    {
+                                        x1000GS.BackColor = System.Drawing.Color.Transparent;
+                                    }
 
-                                x1000Online.Text = reader["online"];
-                                x1000Accs.Text = reader["accounts"];
-                                x1000Chars.Text = reader["characters"];
+                                    x1000Online.Text = reader["online"];
+                                    x1000Accs.Text = reader["accounts"];
+                                    x1000Chars.Text = reader["characters"];
 
-                                if (reader["top1"] != null)
-                                {
-                                    x1000top1.Text = "1. " + reader["top1"];
-                                }
-                                if (reader["top2"] != null)
-                                {
-                                    x1000top2.Text = "2. " + reader["top2"];
-                                }
-                                if (reader["top3"] != null)
-                                {
-                                    x1000top3.Text = "3. " + reader["top3"];
-                                }
-                                if (reader["top4"] != null)
-                                {
-                                    x1000top4.Text = "4. " + reader["top4"];
-                                }
-                                if (reader["top5"] != null)
-                                {
-                                    x1000top5.Text = "5. " + reader["top5"];
+                                    if (reader["top1"] != null)
+                                    {
+                                        x1000top1.Text = "1. " + reader["top1"];
+                                    }
+                                    if (reader["top2"] != null)
+                                    {
+                                        x1000top2.Text = "2. " + reader["top2"];
+                                    }
+                                    if (reader["top3"] != null)
+                                    {
+                                        x1000top3.Text = "3. " + reader["top3"];
+                                    }
+                                    if (reader["top4"] != null)
+                                    {
+                                        x1000top4.Text = "4. " + reader["top4"];
+                                    }
+                                    if (reader["top5"] != null)
+                                    {
+                                        x1000top5.Text = "5. " + reader["top5"];
+                                    }
                                 }
                             }
                         }
-                    }
+                    });
                 }
                 catch (Exception ex)
                 {
                     // nothing
                 }
             }
-            Global.form.logBox.Text = "";
+            onFormThread(delegate { Global.form.logBox.Text = ""; });
+        }
+
+        // changes the window's controls on the window's thread; once the window is closed, here
+        public void onFormThread(MethodInvoker change)
+        {
+            if (InvokeRequired && IsHandleCreated)
+                Invoke(change);
+            else
+                change();
         }
 
         private void timerStatus_Tick(object sender, EventArgs e)

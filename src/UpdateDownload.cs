@@ -24,7 +24,7 @@ namespace ZenvoTia
 
         public void saveFromGitRaw(string name)
         {
-            Global.form.logBox.Text = "Download: " + name;
+            Global.form.onFormThread(delegate { Global.form.logBox.Text = "Download: " + name; });
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath("./" + name)));
             using (WebClient wClient = new WebClient())
             {

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Text;
 using Xunit;
@@ -71,10 +72,38 @@ namespace FenveNorTests
             Serve(repository + "a.txt", "a");
             File.WriteAllText("list.txt", "version:1");
             startable();
-            Open().checkUpdate();
+            Button start = Find<Button>(Open(), "btnRun");
+            start.PerformClick();
+            Wait(started);
             Assert.Equal("a", File.ReadAllText("a.txt"));
             Assert.Equal(list, File.ReadAllText("list.txt"));
-            Wait(started);
+            Wait(() => start.Enabled);
+        }
+
+        [Fact]
+        public void StartWhoseUpdateFailsKeepsTheOldListAndShowsTheError()
+        {
+            Serve(repository + "list.txt", "version:2\na.txt:" + md5("a") + "\nb.txt:" + md5("b"));
+            Serve(repository + "a.txt", "a");
+            File.WriteAllText("list.txt", "version:1");
+            startable();
+            FenveNor form = Open();
+            Find<Button>(form, "btnRun").PerformClick();
+            Wait(() => form.logBox.Text.Contains("404"));
+            Wait(() => Find<Button>(form, "btnUpdate").Enabled);
+            Assert.Equal("a", File.ReadAllText("a.txt"));
+            Assert.Equal("version:1", File.ReadAllText("list.txt"));
+            Assert.False(started());
+        }
+
+        [Fact]
+        public void StartWithoutTheHostsListShowsTheError()
+        {
+            File.WriteAllText("list.txt", "version:1");
+            FenveNor form = Open();
+            Button start = Find<Button>(form, "btnRun");
+            start.PerformClick();
+            Wait(() => start.Enabled && form.logBox.Text.Contains("404"));
         }
 
         [Fact]
