@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -50,11 +51,11 @@ namespace FenveNorTests
         public void NewsLinkOpensWebAddressesOnly()
         {
             Serve(news + "en", "<news><item date=\"01.12.2026\" title=\"Open\" link=\"main.exe\"/></news>");
-            System.IO.File.Copy(System.IO.Path.Combine(Stubs, "main.exe"), "main.exe");
+            File.Copy(Path.Combine(Stubs, "main.exe"), "main.exe");
             FenveNor form = Open();
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.news1, new object[] { new LinkLabelLinkClickedEventArgs(form.news1.Links[0]) });
             System.Threading.Thread.Sleep(500);
-            Assert.False(System.IO.File.Exists("main.log"));
+            Assert.False(File.Exists("main.log"));
         }
 
         [Fact]

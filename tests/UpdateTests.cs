@@ -1,7 +1,7 @@
 using System.IO;
-using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Text;
+using System.Windows.Forms;
 using Xunit;
 using ZenvoTia;
 
