@@ -47,7 +47,7 @@ namespace ZenvoTia
                     }
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
             
             CheckForIllegalCrossThreadCalls = false;
             Global.form = this;
@@ -77,7 +77,7 @@ namespace ZenvoTia
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
              
             }
@@ -93,7 +93,7 @@ namespace ZenvoTia
                         }
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception) { }
                 lang = "en";
                 langSelect.SelectedIndex = 0;
             }
@@ -182,7 +182,7 @@ namespace ZenvoTia
                         }
                     });
                 }
-                catch(Exception ex)
+                catch(Exception)
                 {
 
                 }
@@ -365,7 +365,7 @@ namespace ZenvoTia
                         }
                     }
                 }
-                catch (Exception ex) { } 
+                catch (Exception) { } 
             }
         }
 
@@ -492,7 +492,7 @@ namespace ZenvoTia
                         }
                     });
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     // nothing
                 }
